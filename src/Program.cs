@@ -35,7 +35,7 @@ namespace PR02
             {
                 for (int g = 0; g < n; g++)
                 {
-                    s.Add((word[i + g]));
+                    s.Add(word[i + g]);
                 }
                 table.Add(s);
                 // A fresh list per block, because table holds the reference just added.
@@ -52,7 +52,7 @@ namespace PR02
                     // Output position j takes the character at 1-based position peretan[j] of the
                     // block. Example: n=3, table 3,1,2 turns "abc" into "cab". An entry outside
                     // 1..n throws.
-                    newlist.Add((table[i][peretan[j] - 1]));
+                    newlist.Add(table[i][peretan[j] - 1]);
                 }
                 table[i] = newlist;
             }
